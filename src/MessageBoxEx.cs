@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Cyteno.ClipTextify.Properties;
-using Process = System.Diagnostics.Process;
 
 namespace Cyteno.ClipTextify {
 
